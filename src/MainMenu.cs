@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class MainMenu : MonoBehaviour {
+	public bool isQuit;
 	public MainMenu() {}
 	
 	public void OnMouseEnter() {

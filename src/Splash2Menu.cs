@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 public partial class Splash2Menu : MonoBehaviour {
+	public float seconds;
 	public Splash2Menu() {
 		seconds = 3;
 	}
