@@ -1,4 +1,5 @@
-t() { [ "$(dotnet run -- "$@")" = "$e" ] || { echo "FAIL: $*"; exit 1; }; }
+dotnet build -o bin || exit
+t() { [ "$(bin/Menu "$@")" = "$e" ] || { echo "FAIL: $*"; exit 1; }; }
 e='red
 white
 LoadLevel ZAVOD_Final
