@@ -13,10 +13,8 @@ public partial class MainMenu : MonoBehaviour {
 	}
 	
 	public void OnMouseUp() {
-		var expected = true;
-		
 		// Only the quit item closes the game; every other item loads the level instead.
-		if(isQuit == expected)
+		if(isQuit)
 			Application.Quit();
 		else
 			Application.LoadLevel("ZAVOD_Final");
