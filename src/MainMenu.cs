@@ -2,7 +2,6 @@ using UnityEngine;
 
 public partial class MainMenu : MonoBehaviour {
 	public bool isQuit;
-	public MainMenu() {}
 	
 	public void OnMouseEnter() {
 		renderer.material.color = Color.red;
